@@ -21,14 +21,19 @@ $(DLL): $(shell find src -name '*.cs') $(RES)
 	mcs -t:library -out:$@ -r:System.Web.dll -r:System.Data.dll -r:System.Configuration.dll \
 		-win32res:$(RES) $(filter %.cs,$^)
 
-run: all
+# Starts PostgreSQL and loads the college database afresh.
+db:
+	service postgresql start
+	su postgres -c 'psql -q -v ON_ERROR_STOP=1' < src/App_Data/college.sql
+
+run: all db
 	mkdir -p logs
 	$(FASTCGI) & $(NGINX)
 
-check: all
+check: all db
 	mkdir -p logs
 	$(FASTCGI) & fastcgi=$$!; $(NGINX) & nginx=$$!; \
 	for i in $$(seq 60); do curl -sf -o /dev/null http://127.0.0.1:8080/ && break; sleep 1; done; \
 	bash tests/site.sh; status=$$?; kill $$fastcgi $$nginx; exit $$status
 
-.PHONY: all run check
+.PHONY: all db run check
