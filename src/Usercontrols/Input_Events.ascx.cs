@@ -113,8 +113,8 @@ public partial class Usercontrols_Input_Events : System.Web.UI.UserControl
         ddlSemYr.Items.Clear();
         if (ddlBranch.SelectedValue == "")
             return;
-        DataTable dt = GetRows("select duration from branch where branch_code = ?", ddlBranch.SelectedValue);
-        for (int sem = 1; sem <= Convert.ToInt32(dt.Rows[0]["duration"]); sem++)
+        int duration = Convert.ToInt32(GetRows("select duration from branch where branch_code = ?", ddlBranch.SelectedValue).Rows[0]["duration"]);
+        for (int sem = 1; sem <= duration; sem++)
             ddlSemYr.Items.Add(sem.ToString());
     }
 
